@@ -195,6 +195,8 @@ namespace StandIn
 		static object Register (JObject self, JObject view, IEnumerable<JObject> clickable)
 		{
 			Unregister (self);
+			if (self ["ad"] == null)
+				return null;
 			var listener = Jvm.NewObject (Ads + "NativeAd$1", "()V");
 			listener ["ad"] = self;
 			var views = clickable.ToList ();
