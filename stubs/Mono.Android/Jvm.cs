@@ -33,8 +33,7 @@ namespace StandIn
 		public string Name, Sig;
 		public bool IsStatic, IsAbstract;
 		public Func<JObject, object[], object> Body;
-		public string [] Params => Jvm.ParseParams (Sig);
-		public char Return => Sig [Sig.IndexOf (')') + 1];
+		public string [] Params;
 	}
 
 	internal sealed class JClass
@@ -42,7 +41,7 @@ namespace StandIn
 		public string Name;
 		public JClass Super;
 		public readonly List<JClass> Interfaces = new List<JClass> ();
-		public bool IsInterface, IsAbstract;
+		public bool IsAbstract;
 		public readonly Dictionary<string, JMethod> Methods = new Dictionary<string, JMethod> ();
 		public readonly Dictionary<string, (string Sig, object Value)> StaticFields = new Dictionary<string, (string, object)> ();
 		public JObject ClassObject;
@@ -58,7 +57,7 @@ namespace StandIn
 
 		JClass Add (string name, string sig, bool isStatic, bool isAbstract, Func<JObject, object[], object> body)
 		{
-			Methods [name + sig] = new JMethod { Owner = this, Name = name, Sig = sig, IsStatic = isStatic, IsAbstract = isAbstract, Body = body };
+			Methods [name + sig] = new JMethod { Owner = this, Name = name, Sig = sig, Params = Jvm.ParseParams (sig), IsStatic = isStatic, IsAbstract = isAbstract, Body = body };
 			return this;
 		}
 
@@ -130,7 +129,7 @@ namespace StandIn
 
 		internal static JClass DefineInterface (string name, params string [] interfaces)
 		{
-			var c = new JClass { Name = name, IsInterface = true, IsAbstract = true };
+			var c = new JClass { Name = name, IsAbstract = true };
 			foreach (var i in interfaces)
 				c.Interfaces.Add (Class (i));
 			return Register (c);
@@ -169,7 +168,7 @@ namespace StandIn
 			throw Throw ("java/lang/NoClassDefFoundError", name);
 		}
 
-		internal static bool TryClass (string name, out JClass c) => classes.TryGetValue (name, out c);
+		internal static bool HasClass (string name) => classes.ContainsKey (name);
 
 		// Values
 

@@ -60,7 +60,7 @@ namespace StandIn
 			Jvm.EnsureStarted ();
 			lock (gate) {
 				var mapped = byJavaName.TryGetValue (javaName, out var list)
-					? list.Where (t => !IsBound (t) || Jvm.TryClass (javaName, out _)).OrderBy (IsInvoker).ToList ()
+					? list.Where (t => !IsBound (t) || Jvm.HasClass (javaName)).OrderBy (IsInvoker).ToList ()
 					: new List<Type> ();
 				if (mapped.Count == 0 && Packages.TryGetValue (PackageOf (javaName), out var lookup) && lookup (javaName) is Type t)
 					mapped.Add (t);
