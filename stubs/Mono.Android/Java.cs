@@ -19,12 +19,7 @@ namespace Java.Lang
 
 		public Object ()
 		{
-			if (GetType () == typeof (Object))
-				Construct (typeof (Object), "()V");
-			else {
-				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, "()V");
-			}
+			Construct (typeof (Object), "()V");
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
