@@ -242,8 +242,7 @@ namespace StandIn
 			var m = c.Find (name, sig);
 			if (m == null || m.IsStatic != isStatic)
 				throw Throw ("java/lang/NoSuchMethodError", "no " + (isStatic ? "static " : "") + "method \"" + name + sig + "\" in " + c.DottedName);
-			methodIds.Add (m);
-			return new IntPtr (methodIds.Count - 1);
+			return new IntPtr (IdOf (methodIds, m));
 		}
 
 		internal static JMethod Method (IntPtr id) => methodIds [(int) id];
@@ -252,11 +251,20 @@ namespace StandIn
 		{
 			var c = ClassOf (classRef);
 			for (var k = c; k != null; k = k.Super)
-				if (k.StaticFields.TryGetValue (name, out var f) && f.Sig == sig) {
-					fieldIds.Add ((k, name));
-					return new IntPtr (fieldIds.Count - 1);
-				}
+				if (k.StaticFields.TryGetValue (name, out var f) && f.Sig == sig)
+					return new IntPtr (IdOf (fieldIds, (k, name)));
 			throw Throw ("java/lang/NoSuchFieldError", "no static field \"" + name + "\" of type " + sig + " in " + c.DottedName);
+		}
+
+		/// <summary>As JNI's, the id of a member is the same at each lookup.</summary>
+		static int IdOf<T> (List<T> ids, T member)
+		{
+			var n = ids.IndexOf (member);
+			if (n < 0) {
+				ids.Add (member);
+				n = ids.Count - 1;
+			}
+			return n;
 		}
 
 		internal static object StaticField (IntPtr id) { var f = fieldIds [(int) id]; return f.Cls.StaticFields [f.Name].Value; }
