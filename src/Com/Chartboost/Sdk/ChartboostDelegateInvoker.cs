@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Chartboost.Sdk
 {
-    #region ChartboostDelegate
     [Register("com/chartboost/sdk/ChartboostDelegate", DoNotGenerateAcw = true)]
     internal class ChartboostDelegateInvoker : ChartboostDelegate
     {
@@ -17,5 +16,4 @@ namespace Com.Chartboost.Sdk
             get { return typeof(ChartboostDelegateInvoker); }
         }
     }
-    #endregion
 }

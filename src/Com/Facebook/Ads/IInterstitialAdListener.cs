@@ -12,5 +12,5 @@ namespace Com.Facebook.Ads
 		[global::Android.Runtime.Register ("onInterstitialDisplayed", "(Lcom/facebook/ads/Ad;)V", "GetOnInterstitialDisplayed_Lcom_facebook_ads_Ad_Handler:Com.Facebook.Ads.IInterstitialAdListenerInvoker, XFan")]
 		void OnInterstitialDisplayed (global::Com.Facebook.Ads.IAd p0);
 
-	} // Com.Facebook.Ads.InterstitialAdListener
+	} // Com.Facebook.Ads.IInterstitialAdListener
 }

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Chartboost.Sdk.Model
 {
-	// Namespace Com.Chartboost.Sdk.Model
 	[global::Android.Runtime.Register ("com/chartboost/sdk/Model/CBError", DoNotGenerateAcw=true)]
 	public sealed class CBError : global::Java.Lang.Object
 	{
