@@ -73,7 +73,7 @@ namespace Com.Facebook.Ads
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/facebook/ads/AdListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -36,7 +36,7 @@ namespace Com.Facebook.Ads {
 			global::System.IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-				__args [0] = new global::Android.Runtime.JValue ((global::Android.Runtime.IJavaObject) p0);
+				__args [0] = new global::Android.Runtime.JValue (p0);
 				__args [1] = new global::Android.Runtime.JValue (native_p1);
 				if (GetType () != typeof (InterstitialAd)) {
 					SetHandle (
@@ -190,7 +190,7 @@ namespace Com.Facebook.Ads {
 				id_loadAd_Ljava_util_EnumSet_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "loadAd", "(Ljava/util/EnumSet;)V");
 
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-			__args [0] = new global::Android.Runtime.JValue ((global::Android.Runtime.IJavaObject) p0);
+			__args [0] = new global::Android.Runtime.JValue (p0);
 
 			if (GetType () == ThresholdType)
 				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_loadAd_Ljava_util_EnumSet_, __args);
@@ -260,7 +260,7 @@ namespace Com.Facebook.Ads {
 			global::System.IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-				__args [0] = new global::Android.Runtime.JValue ((global::Android.Runtime.IJavaObject) p0);
+				__args [0] = new global::Android.Runtime.JValue (p0);
 				__args [1] = new global::Android.Runtime.JValue (native_p1);
 
 				if (GetType () == ThresholdType)
@@ -295,7 +295,7 @@ namespace Com.Facebook.Ads {
 				id_setAdListener_Lcom_facebook_ads_InterstitialAdListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setAdListener", "(Lcom/facebook/ads/InterstitialAdListener;)V");
 
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-			__args [0] = new global::Android.Runtime.JValue ((global::Android.Runtime.IJavaObject) p0);
+			__args [0] = new global::Android.Runtime.JValue (p0);
 
 			if (GetType () == ThresholdType)
 				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setAdListener_Lcom_facebook_ads_InterstitialAdListener_, __args);
