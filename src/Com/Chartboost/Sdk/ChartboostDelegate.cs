@@ -31,20 +31,16 @@ namespace Com.Chartboost.Sdk {
       if (Handle != IntPtr.Zero)
         return;
 
-      try {
-
-        if (GetType () != typeof (ChartboostDelegate)) {
-          SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-          global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
-          return;
-        }
-
-        if (id_ctor == IntPtr.Zero)
-          id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-        SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-        JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-      } finally {
+      if (GetType () != typeof (ChartboostDelegate)) {
+        SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+        global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+        return;
       }
+
+      if (id_ctor == IntPtr.Zero)
+        id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+      SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+      JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
     }
 
     static Delegate cb_didCacheInPlay_Ljava_lang_String_;
@@ -891,8 +887,7 @@ namespace Com.Chartboost.Sdk {
     {
       ChartboostDelegate __this = global::Java.Lang.Object.GetObject<ChartboostDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-      bool __ret = __this.ShouldDisplayInterstitial (p0);
-      return __ret;
+      return __this.ShouldDisplayInterstitial (p0);
     }
 #pragma warning restore 0169
 
@@ -906,12 +901,10 @@ namespace Com.Chartboost.Sdk {
       try {
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (native_p0);
-        bool __ret;
         if (GetType () == ThresholdType)
-          __ret = JNIEnv.CallBooleanMethod  (Handle, id_shouldDisplayInterstitial_Ljava_lang_String_, __args);
+          return JNIEnv.CallBooleanMethod  (Handle, id_shouldDisplayInterstitial_Ljava_lang_String_, __args);
         else
-          __ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z"), __args);
-        return __ret;
+          return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z"), __args);
       } finally {
         JNIEnv.DeleteLocalRef (native_p0);
       }
@@ -930,8 +923,7 @@ namespace Com.Chartboost.Sdk {
     {
       ChartboostDelegate __this = global::Java.Lang.Object.GetObject<ChartboostDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-      bool __ret = __this.ShouldDisplayMoreApps (p0);
-      return __ret;
+      return __this.ShouldDisplayMoreApps (p0);
     }
 #pragma warning restore 0169
 
@@ -945,12 +937,10 @@ namespace Com.Chartboost.Sdk {
       try {
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (native_p0);
-        bool __ret;
         if (GetType () == ThresholdType)
-          __ret = JNIEnv.CallBooleanMethod  (Handle, id_shouldDisplayMoreApps_Ljava_lang_String_, __args);
+          return JNIEnv.CallBooleanMethod  (Handle, id_shouldDisplayMoreApps_Ljava_lang_String_, __args);
         else
-          __ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldDisplayMoreApps", "(Ljava/lang/String;)Z"), __args);
-        return __ret;
+          return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldDisplayMoreApps", "(Ljava/lang/String;)Z"), __args);
       } finally {
         JNIEnv.DeleteLocalRef (native_p0);
       }
@@ -969,8 +959,7 @@ namespace Com.Chartboost.Sdk {
     {
       ChartboostDelegate __this = global::Java.Lang.Object.GetObject<ChartboostDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-      bool __ret = __this.ShouldDisplayRewardedVideo (p0);
-      return __ret;
+      return __this.ShouldDisplayRewardedVideo (p0);
     }
 #pragma warning restore 0169
 
@@ -984,12 +973,10 @@ namespace Com.Chartboost.Sdk {
       try {
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (native_p0);
-        bool __ret;
         if (GetType () == ThresholdType)
-          __ret = JNIEnv.CallBooleanMethod  (Handle, id_shouldDisplayRewardedVideo_Ljava_lang_String_, __args);
+          return JNIEnv.CallBooleanMethod  (Handle, id_shouldDisplayRewardedVideo_Ljava_lang_String_, __args);
         else
-          __ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldDisplayRewardedVideo", "(Ljava/lang/String;)Z"), __args);
-        return __ret;
+          return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldDisplayRewardedVideo", "(Ljava/lang/String;)Z"), __args);
       } finally {
         JNIEnv.DeleteLocalRef (native_p0);
       }
@@ -1008,8 +995,7 @@ namespace Com.Chartboost.Sdk {
     {
       ChartboostDelegate __this = global::Java.Lang.Object.GetObject<ChartboostDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-      bool __ret = __this.ShouldRequestInterstitial (p0);
-      return __ret;
+      return __this.ShouldRequestInterstitial (p0);
     }
 #pragma warning restore 0169
 
@@ -1023,12 +1009,10 @@ namespace Com.Chartboost.Sdk {
       try {
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (native_p0);
-        bool __ret;
         if (GetType () == ThresholdType)
-          __ret = JNIEnv.CallBooleanMethod  (Handle, id_shouldRequestInterstitial_Ljava_lang_String_, __args);
+          return JNIEnv.CallBooleanMethod  (Handle, id_shouldRequestInterstitial_Ljava_lang_String_, __args);
         else
-          __ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldRequestInterstitial", "(Ljava/lang/String;)Z"), __args);
-        return __ret;
+          return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldRequestInterstitial", "(Ljava/lang/String;)Z"), __args);
       } finally {
         JNIEnv.DeleteLocalRef (native_p0);
       }
@@ -1047,8 +1031,7 @@ namespace Com.Chartboost.Sdk {
     {
       ChartboostDelegate __this = global::Java.Lang.Object.GetObject<ChartboostDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-      bool __ret = __this.ShouldRequestMoreApps (p0);
-      return __ret;
+      return __this.ShouldRequestMoreApps (p0);
     }
 #pragma warning restore 0169
 
@@ -1062,12 +1045,10 @@ namespace Com.Chartboost.Sdk {
       try {
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (native_p0);
-        bool __ret;
         if (GetType () == ThresholdType)
-          __ret = JNIEnv.CallBooleanMethod  (Handle, id_shouldRequestMoreApps_Ljava_lang_String_, __args);
+          return JNIEnv.CallBooleanMethod  (Handle, id_shouldRequestMoreApps_Ljava_lang_String_, __args);
         else
-          __ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldRequestMoreApps", "(Ljava/lang/String;)Z"), __args);
-        return __ret;
+          return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldRequestMoreApps", "(Ljava/lang/String;)Z"), __args);
       } finally {
         JNIEnv.DeleteLocalRef (native_p0);
       }

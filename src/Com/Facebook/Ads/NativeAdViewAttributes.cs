@@ -681,12 +681,10 @@ namespace Com.Facebook.Ads
 				id_setTypeface_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID (class_ref, "setTypeface", "(Landroid/graphics/Typeface;)Lcom/facebook/ads/NativeAdViewAttributes;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::Com.Facebook.Ads.NativeAdViewAttributes __ret;
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setTypeface_Landroid_graphics_Typeface_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setTypeface_Landroid_graphics_Typeface_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}
