@@ -1,6 +1,4 @@
 using Android.Runtime;
-using Java.Interop;
-using Java.Lang;
 using System;
 
 namespace Com.Chartboost.Sdk
@@ -143,7 +141,7 @@ namespace Com.Chartboost.Sdk
 			}
 
 			internal static IntPtr java_class_handle;
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/chartboost/sdk/Chartboost$CBFramework", ref java_class_handle);
 				}
@@ -325,7 +323,7 @@ namespace Com.Chartboost.Sdk
 			}
 
 			internal static IntPtr java_class_handle;
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/chartboost/sdk/Chartboost$CBMediation", ref java_class_handle);
 				}

@@ -9,8 +9,8 @@ namespace Com.Facebook.Ads.Internal.Adapters
 	[global::Android.Runtime.RegisterAttribute("com/facebook/ads/internal/adapters/InterstitialAdapter", DoNotGenerateAcw=true)]
 	public abstract class InterstitialAdapter : global::Java.Lang.Object, global::Com.Facebook.Ads.Internal.Adapters.IAdAdapter
 	{
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
+	internal static IntPtr java_class_handle;
+	internal static IntPtr class_ref {
 		get {
 			return JNIEnv.FindClass ("com/facebook/ads/internal/adapters/InterstitialAdapter", ref java_class_handle);
 		}

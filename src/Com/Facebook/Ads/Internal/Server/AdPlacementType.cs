@@ -15,8 +15,8 @@ namespace Com.Facebook.Ads.Internal.Server
 		static IntPtr NATIVE_jfieldId;
 		static IntPtr REWARDED_VIDEO_jfieldId;
 		static IntPtr UNKNOWN_jfieldId;
-	internal static new IntPtr java_class_handle;
-	internal static new IntPtr class_ref {
+	internal static IntPtr java_class_handle;
+	internal static IntPtr class_ref {
 		get {
 			return JNIEnv.FindClass ("com/facebook/ads/internal/server/AdPlacementType", ref java_class_handle);
 		}
