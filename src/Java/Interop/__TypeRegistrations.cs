@@ -1,7 +1,5 @@
 using System;
 
-using Android.Runtime;
-
 namespace Java.Interop {
 	class __TypeRegistrations {
 		static string[] package_com_google_gson_mappings;

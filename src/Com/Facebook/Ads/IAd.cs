@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 
 //Class: com.facebook.ads.Ad

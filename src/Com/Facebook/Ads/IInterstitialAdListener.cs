@@ -1,5 +1,3 @@
-using Android.Runtime;
-
 //Class: com.facebook.ads.InterstitialAdListener
 namespace Com.Facebook.Ads
 {
